@@ -12,7 +12,7 @@ namespace AucBrw
 	{
 
 		/// <summary>
-		/// Nothing in this class raises this event; subscribers rely on whatever code runs it.
+		/// Raised by timTimer_Tick, once the timer's delay after DocumentCompleted has passed.
 		/// </summary>
 		public event SetupBrowserEventHandler SetupBrowser;		// 自分のドキュメントコンプリート後に発火するイベント
 
@@ -90,6 +90,19 @@ namespace AucBrw
 			this.timTimer.Enabled = true;
 
 
+		}
+
+
+		/// <summary>
+		/// Fires once after each completed document: the timer stops and SetupBrowser is raised.
+		/// </summary>
+		private void timTimer_Tick(object sender, EventArgs e)
+		{
+			this.timTimer.Enabled = false;
+			if(SetupBrowser != null)
+			{
+				SetupBrowser();
+			}
 		}
 
 

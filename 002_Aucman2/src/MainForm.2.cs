@@ -859,7 +859,6 @@ using System.Drawing.Text;
 			}
 		}
 
-		private delegate int PreviewDelegate(string s);
 		/// <summary>
 		/// Runs on a background thread started by Sponsor. It reads a newline-separated list of
 		/// sponsor URLs and shows one chosen at random.

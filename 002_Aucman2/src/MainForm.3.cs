@@ -49,8 +49,6 @@ namespace Aucman2 {
         //出品リストの管理
         private Functions.SyuppinList SyuppinList = null;
 
-        private System.ComponentModel.IContainer components = null;
-
         #endregion
 
         #region MainForm
@@ -342,7 +340,7 @@ namespace Aucman2 {
                     bool exists = false;
                     // A template colour that matches an earlier entry is not added again, so
                     // repeated template colours take up only one slot.
-                    for (int j = 0; j < i; j++) {
+                    for (int j = 0; j < cnt; j++) {
                         if (acol[j] == col) {
                             exists = true;
                             break;
@@ -933,6 +931,485 @@ namespace Aucman2 {
                 }
                 Document.Sections[index - 1].DetailBackColor = txt.BackColor;
                 ReservePreview();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        #endregion
+
+        #region 編集
+
+        /// <summary>
+        /// The index a control stands for is the first number in its name, less one, as in the
+        /// TextChanged handlers: rdoSectionTitleAlignL3 gives 2.
+        /// </summary>
+        private static int SectionIndex(string name) {
+            Match match = new Regex(@"([0-9]+)").Match(name);
+            return Convert.ToInt32(match.Groups[1].Value) - 1;
+        }
+
+        private void rtbTitle_GotFocus(Object sender, EventArgs e) {
+            try {
+                // The edit commands act on the box that last had the focus.
+                ActiveRichTextBox = (RichTextBox)sender;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuRichTextBoxEdit_Opening(Object sender, System.ComponentModel.CancelEventArgs e) {
+            try {
+                // Opened as a context menu, the box it was opened on becomes the one edited.
+                if (mnuEdit.SourceControl is RichTextBox) ActiveRichTextBox = (RichTextBox)mnuEdit.SourceControl;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void rtbTitle_SelectionChanged(Object sender, EventArgs e) {
+            try {
+                // SelectionFont is null when the selection mixes fonts; the buttons then show off.
+                System.Drawing.Font font = ((RichTextBox)sender).SelectionFont;
+                btnFontStyleBold.Checked = font != null && font.Bold;
+                btnFontStyleItalic.Checked = font != null && font.Italic;
+                btnFontStyleUnderline.Checked = font != null && font.Underline;
+                btnFontStyleStrikeout.Checked = font != null && font.Strikeout;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        /// <summary>
+        /// Formatting may not raise TextChanged, so the active box's handler is run here: it puts
+        /// the box's Rtf into Document and books a preview.
+        /// </summary>
+        private void FormatChanged() {
+            if (ActiveRichTextBox == rtbTitle) rtbTitle_TextChanged(rtbTitle, EventArgs.Empty);
+            else if (ActiveRichTextBox.Name.StartsWith("rtbSectionTitle")) rtbSectionTitle_TextChanged(ActiveRichTextBox, EventArgs.Empty);
+            else rtbSectionDetail_TextChanged(ActiveRichTextBox, EventArgs.Empty);
+            rtbTitle_SelectionChanged(ActiveRichTextBox, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Turns one style on or off for the selection, keeping its other styles.
+        /// </summary>
+        private void ToggleFontStyle(System.Drawing.FontStyle style) {
+            try {
+                System.Drawing.Font font = ActiveRichTextBox.SelectionFont ?? ActiveRichTextBox.Font;
+                ActiveRichTextBox.SelectionFont = new System.Drawing.Font(font, font.Style ^ style);
+                FormatChanged();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuFontStyleBold_Click(Object sender, EventArgs e) {
+            ToggleFontStyle(System.Drawing.FontStyle.Bold);
+        }
+
+        private void mnuFontStyleItalic_Click(Object sender, EventArgs e) {
+            ToggleFontStyle(System.Drawing.FontStyle.Italic);
+        }
+
+        private void mnuFontStyleUnderline_Click(Object sender, EventArgs e) {
+            ToggleFontStyle(System.Drawing.FontStyle.Underline);
+        }
+
+        private void mnuFontStyleStrikeout_Click(Object sender, EventArgs e) {
+            ToggleFontStyle(System.Drawing.FontStyle.Strikeout);
+        }
+
+        private void mnuFontSize_Click(Object sender, EventArgs e) {
+            try {
+                // mnuFontSize1 to mnuFontSize7 give FontSize.Size1 to Size7, 8 to 32 points.
+                var size = (FontSize)Enum.Parse(typeof(FontSize), "Size" + (SectionIndex(((ToolStripMenuItem)sender).Name) + 1));
+                System.Drawing.Font font = ActiveRichTextBox.SelectionFont ?? ActiveRichTextBox.Font;
+                ActiveRichTextBox.SelectionFont = new System.Drawing.Font(font.FontFamily, (int)size, font.Style);
+                FormatChanged();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuFontColor_Click(Object sender, EventArgs e) {
+            try {
+                System.Drawing.Color col = ActiveRichTextBox.SelectionColor;
+                OpenColorDlg(ref col);
+                ActiveRichTextBox.SelectionColor = col;
+                FormatChanged();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuBackColor_Click(Object sender, EventArgs e) {
+            try {
+                // The box's BackColorChanged handler carries the colour into Document.
+                System.Drawing.Color col = ActiveRichTextBox.BackColor;
+                OpenColorDlg(ref col);
+                ActiveRichTextBox.BackColor = col;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuCut_Click(Object sender, EventArgs e) {
+            try {
+                ActiveRichTextBox.Cut();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuCopy_Click(Object sender, EventArgs e) {
+            try {
+                ActiveRichTextBox.Copy();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuPaste_Click(Object sender, EventArgs e) {
+            try {
+                ActiveRichTextBox.Paste();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void btnUndo_Click(Object sender, EventArgs e) {
+            Undo();
+        }
+
+        /// <summary>
+        /// Runs the edit menu command whose shortcut is keys, and says whether there was one.
+        /// </summary>
+        private bool RunEditShortcut(Keys keys) {
+            foreach (ToolStripMenuItem item in new ToolStripMenuItem[] { mnuUndo, mnuCut, mnuCopy, mnuPaste }) {
+                if (item.ShortcutKeys == keys) {
+                    item.PerformClick();
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private void rtbTitle_PreviewKeyDown(Object sender, PreviewKeyDownEventArgs e) {
+            try {
+                // As an input key it goes to the control as a plain key press, past the menus'
+                // own shortcut handling, so the command runs once; the boxes have their own
+                // shortcuts turned off.
+                if (RunEditShortcut(e.KeyData)) e.IsInputKey = true;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void MainForm_KeyDown(Object sender, KeyEventArgs e) {
+            try {
+                if (RunEditShortcut(e.KeyData)) e.SuppressKeyPress = true;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void SetTitleAlign(string align) {
+            try {
+                Document.TitleAlign = align;
+                ReservePreview();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void rdoTitleAlignL_Click(Object sender, EventArgs e) {
+            SetTitleAlign("LEFT");
+        }
+
+        private void rdoTitleAlignC_Click(Object sender, EventArgs e) {
+            SetTitleAlign("CENTER");
+        }
+
+        private void rdoTitleAlignR_Click(Object sender, EventArgs e) {
+            SetTitleAlign("RIGHT");
+        }
+
+        private void SetSectionAlign(Object sender, bool title, string align) {
+            try {
+                if (title) Document.Sections[SectionIndex(((Control)sender).Name)].TitleAlign = align;
+                else Document.Sections[SectionIndex(((Control)sender).Name)].DetailAlign = align;
+                ReservePreview();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void rdoSectionTitleAlignL_Click(Object sender, EventArgs e) {
+            SetSectionAlign(sender, true, "LEFT");
+        }
+
+        private void rdoSectionTitleAlignC_Click(Object sender, EventArgs e) {
+            SetSectionAlign(sender, true, "CENTER");
+        }
+
+        private void rdoSectionTitleAlignR_Click(Object sender, EventArgs e) {
+            SetSectionAlign(sender, true, "RIGHT");
+        }
+
+        private void rdoSectionDetailAlignL_Click(Object sender, EventArgs e) {
+            SetSectionAlign(sender, false, "LEFT");
+        }
+
+        private void rdoSectionDetailAlignC_Click(Object sender, EventArgs e) {
+            SetSectionAlign(sender, false, "CENTER");
+        }
+
+        private void rdoSectionDetailAlignR_Click(Object sender, EventArgs e) {
+            SetSectionAlign(sender, false, "RIGHT");
+        }
+
+        private void btnLinkSet_Click(Object sender, EventArgs e) {
+            try {
+                Document.LinkMode = !Document.LinkMode;
+                btnLinkSet.Checked = Document.LinkMode;
+                ReservePreview();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void btnEtcColor_Click(Object sender, EventArgs e) {
+            try {
+                int index = SectionIndex(((Control)sender).Name);
+                System.Drawing.Color col = System.Drawing.ColorTranslator.FromHtml(Document.EtcColors[index].Value);
+                OpenColorDlg(ref col);
+                // The box's TextChanged handler carries the colour into Document.
+                EtcColorTextBox[index].Text = System.Drawing.ColorTranslator.ToHtml(col);
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void txtEtcColor_TextChanged(Object sender, EventArgs e) {
+            try {
+                int index = SectionIndex(((Control)sender).Name);
+                System.Drawing.Color col;
+                try {
+                    col = System.Drawing.ColorTranslator.FromHtml(((TextBox)sender).Text);
+                } catch (Exception) {
+                    col = System.Drawing.Color.Empty;
+                }
+                // Text that is not a colour, such as one half typed, leaves Document as it was.
+                if (col.IsEmpty) return;
+                Document.EtcColors[index].Value = ((TextBox)sender).Text;
+                EtcColorPicture[index].BackColor = col;
+                ReservePreview();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void txtEtcColor_LostFocus(Object sender, EventArgs e) {
+            try {
+                // On leaving the box, text that was not a colour gives way to the document's value.
+                ((TextBox)sender).Text = Document.EtcColors[SectionIndex(((Control)sender).Name)].Value;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void cmbStyleColor_DrawItem(Object sender, DrawItemEventArgs e) {
+            try {
+                if (e.Index < 0) return;
+                // Each colour set's name is drawn in its FontColor on its BaseColor.
+                int styleindex = Style.GetStyleIndex(cmbStyle.SelectedItem.ToString());
+                StyleColor sc = Style.Styles[styleindex].Colors[Style.GetColorIndex(styleindex, cmbStyleColor.Items[e.Index].ToString())];
+                using (var back = new System.Drawing.SolidBrush(System.Drawing.ColorTranslator.FromHtml(sc.BaseColor)))
+                using (var fore = new System.Drawing.SolidBrush(System.Drawing.ColorTranslator.FromHtml(sc.FontColor))) {
+                    e.Graphics.FillRectangle(back, e.Bounds);
+                    e.Graphics.DrawString(sc.Name, e.Font, fore, e.Bounds);
+                }
+                e.DrawFocusRectangle();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void btnStyle_Click(Object sender, EventArgs e) {
+            MakeStylePreview();
+        }
+
+        private void btnStyleColor_Click(Object sender, EventArgs e) {
+            MakeColorPreview();
+        }
+
+        private void tabRight_SelectedIndexChanged(Object sender, EventArgs e) {
+            try {
+                if (tabRight.SelectedTab == tabPreviewPage) ReservePreview();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void toolStrip1_LayoutCompleted(Object sender, EventArgs e) {
+            try {
+                // The address box stretches over the width that the other items leave.
+                int width = toolStrip1.DisplayRectangle.Width - txtUrl.Margin.Horizontal;
+                foreach (ToolStripItem item in toolStrip1.Items) {
+                    if (item != txtUrl) width -= item.Width + item.Margin.Horizontal;
+                }
+                if (width > 0 && width != txtUrl.Width) txtUrl.Width = width;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void txtUrl_TextChanged(Object sender, EventArgs e) {
+            try {
+                // An address longer than the box can still be read in full.
+                txtUrl.ToolTipText = txtUrl.Text;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        /// <summary>
+        /// 段落の入れ替え: the section of the box the menu was opened on changes places
+        /// with the one chosen in a dialog.
+        /// </summary>
+        private void mnuSectionChange_Click(Object sender, EventArgs e) {
+            try {
+                int from = -1;
+                for (int i = 0; i < SectionControls.Count; i++) {
+                    if (ActiveRichTextBox == SectionControls[i].rtbTitle || ActiveRichTextBox == SectionControls[i].rtbDetail) from = i;
+                }
+                // The main title box belongs to no section.
+                if (from < 0) return;
+                Form dlg = MakeDialog("段落の入れ替え", 220, 40);
+                var lbl = new Label();
+                lbl.Text = "段落" + (from + 1) + "と入れ替える段落";
+                lbl.SetBounds(10, 13, 130, 20);
+                var cmb = new ComboBox();
+                cmb.DropDownStyle = ComboBoxStyle.DropDownList;
+                cmb.SetBounds(150, 10, 60, 20);
+                for (int i = 1; i <= Convert.ToInt32(Document.Row); i++) {
+                    if (i != from + 1) cmb.Items.Add(i.ToString());
+                }
+                cmb.SelectedIndex = 0;
+                dlg.Controls.Add(lbl);
+                dlg.Controls.Add(cmb);
+                if (dlg.ShowDialog(this) == DialogResult.OK) {
+                    int to = Convert.ToInt32(cmb.SelectedItem) - 1;
+                    SectionDocument tmp = Document.Sections[from];
+                    Document.Sections[from] = Document.Sections[to];
+                    Document.Sections[to] = tmp;
+                    DocumentToForm();
+                    ReservePreview();
+                }
+                dlg.Dispose();
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        #endregion
+
+        #region ファイル
+
+        /// <summary>
+        /// After a successful save, the current state is the saved point of the history.
+        /// </summary>
+        private bool SaveDone(bool saved) {
+            if (saved) {
+                AddHistory();
+                SavePoint = History.Count;
+            }
+            Text = Document.FileName;
+            return saved;
+        }
+
+        private void mnuFileNew_Click(Object sender, EventArgs e) {
+            try {
+                FileNew();
+                // As at start, the new document is the saved point.
+                SavePoint = History.Count;
+                Text = Document.FileName;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuFileOpen_Click(Object sender, EventArgs e) {
+            try {
+                FileOpen();
+                Text = Document.FileName;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuFileSave_Click(Object sender, EventArgs e) {
+            try {
+                SaveDone(FileSave());
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void mnuFileSaveAs_Click(Object sender, EventArgs e) {
+            try {
+                SaveDone(FileSaveAs());
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void btnSectionOpen_Click(Object sender, EventArgs e) {
+            try {
+                // Section tabs start at index 2, after the settings tab and the title tab.
+                SectionOpen(tabLeft.SelectedIndex - 2);
+                Text = Document.FileName;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void btnSectionSave_Click(Object sender, EventArgs e) {
+            try {
+                SectionSaveAs(tabLeft.SelectedIndex - 2);
+                Text = Document.FileName;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void tabLeft_SelectedIndexChanged(Object sender, EventArgs e) {
+            try {
+                bool section = tabLeft.SelectedIndex >= 2;
+                mnuSectionOpen.Enabled = section;
+                mnuSectionSaveAs.Enabled = section;
+                btnSectionOpen.Enabled = section;
+                btnSectionSave.Enabled = section;
+            } catch (Exception ex) {
+                Functions.File.ErrorLog(ex);
+            }
+        }
+
+        private void MainForm_FormClosing(Object sender, FormClosingEventArgs e) {
+            try {
+                // An edit not yet taken into the history by the preview timer counts too.
+                AddHistory();
+                if (History.Count == SavePoint) return;
+                switch (MessageBox.Show("ドキュメントが変更されています。\n保存しますか？", "保存の確認",
+                    MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)) {
+                    case DialogResult.Yes:
+                        e.Cancel = !SaveDone(FileSave());
+                        break;
+                    case DialogResult.Cancel:
+                        e.Cancel = true;
+                        break;
+                }
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
             }

@@ -352,6 +352,7 @@ namespace Aucman2
             this.btnCopy.Size = new System.Drawing.Size(23, 22);
             this.btnCopy.Text = "toolStripButton5";
             this.btnCopy.ToolTipText = "コピー";
+            this.btnCopy.Click += new System.EventHandler(this.mnuCopy_Click);
             // 
             // btnCut
             // 
@@ -362,6 +363,7 @@ namespace Aucman2
             this.btnCut.Size = new System.Drawing.Size(23, 22);
             this.btnCut.Text = "toolStripButton6";
             this.btnCut.ToolTipText = "カット";
+            this.btnCut.Click += new System.EventHandler(this.mnuCut_Click);
             // 
             // btnPaste
             // 
@@ -372,6 +374,7 @@ namespace Aucman2
             this.btnPaste.Size = new System.Drawing.Size(23, 22);
             this.btnPaste.Text = "toolStripButton7";
             this.btnPaste.ToolTipText = "貼り付け";
+            this.btnPaste.Click += new System.EventHandler(this.mnuPaste_Click);
             // 
             // toolStripSeparator3
             // 

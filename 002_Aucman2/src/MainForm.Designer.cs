@@ -484,6 +484,7 @@ namespace Aucman2
             this.終了XToolStripMenuItem.Name = "終了XToolStripMenuItem";
             this.終了XToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
             this.終了XToolStripMenuItem.Text = "終了(&X)";
+            this.終了XToolStripMenuItem.Click += delegate { this.Close(); };
             // 
             // 編集EToolStripMenuItem
             // 

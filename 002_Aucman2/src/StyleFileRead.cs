@@ -27,14 +27,14 @@ namespace Aucman2
 		}
 	}
 
-	internal class Color
+	internal class StyleColor
 	{
 		public string Name = "";
 		public Collection<ColorValue> Values = new Collection<ColorValue>();
 		public string BaseColor = "";
 		public string FontColor = "";
 
-		public Color()
+		public StyleColor()
 		{
 		}
 	}
@@ -49,7 +49,7 @@ namespace Aucman2
 		public string Width = "";
 		public ArrayList SectionTitleWidths = null;
 		public string SectionTitleWidth = "";
-		public Collection<Color> Colors = new Collection<Color>();
+		public Collection<StyleColor> Colors = new Collection<StyleColor>();
 		public bool IsEmpty = true;
 		public string Html = "";
 		public Style( string filename )
@@ -104,7 +104,7 @@ namespace Aucman2
 						vals = l[1].Split( ',' );
 						for( int k = 0; k < vals.Length; k++ )
 						{
-							Color cc = new Color();
+							StyleColor cc = new StyleColor();
 							cc.Name = vals[k];
 
 							for( int cn = 0; cn < lines.Length; cn++ )

@@ -73,6 +73,7 @@ namespace Aucman2.Functions
 			return data;
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 		public static void ErrorLog( System.Exception e )
 		{
 			string fn = sPath + "error.log";
