@@ -27,7 +27,18 @@ namespace Aucman2.Tests
             var server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "auctools", "server.py") + "\" " + port) { UseShellExecute = false, RedirectStandardError = true });
             AppDomain.CurrentDomain.ProcessExit += delegate { try { server.Kill(); } catch (Exception) { } };
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
-            System.Threading.Thread.Sleep(1000);
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    new System.Net.Sockets.TcpClient("127.0.0.1", port).Close();
+                    break;
+                }
+                catch (System.Net.Sockets.SocketException)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
         }
 
         static string FindRoot()
@@ -83,16 +94,16 @@ namespace Aucman2.Tests
         /// <summary>
         /// The preview file that the preview timer writes, after letting it run.
         /// </summary>
-        public static string Preview()
+        public static string Preview(bool wait = true)
         {
-            Pump(900);
+            if (wait) Pump(900);
             return File.ReadAllText(Path.Combine(Path.GetTempPath(), "Aucman2preview.html"), System.Text.Encoding.GetEncoding(932));
         }
 
         /// <summary>
         /// Answers the next dialog the form opens: act is given it once it shows.
         /// </summary>
-        public static void Answer(Action<Form> act)
+        public static Timer Answer(Action<Form> act)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -109,16 +120,64 @@ namespace Aucman2.Tests
                 }
             };
             timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// Presses the button of a dialog that has this text.
+        /// </summary>
+        public static void Click(Form dialog, string text)
+        {
+            Find<Button>(dialog, b => b.Text.Replace("&", "") == text).PerformClick();
         }
 
         /// <summary>
         /// Types text into a rich text box as the user would, through its TextChanged handler.
         /// </summary>
-        public static void Type(MainForm form, string box, string text)
+        public static RichTextBox Type(MainForm form, string box, string text)
         {
             var rtb = Get<RichTextBox>(form, box);
+            Show(form, rtb);
             rtb.Focus();
             rtb.Text = text;
+            return rtb;
+        }
+
+        /// <summary>
+        /// Brings the left tab that holds control to the front, as a click on the tab would.
+        /// </summary>
+        public static void Show(MainForm form, Control control)
+        {
+            while (!(control is TabPage)) control = control.Parent;
+            Get<TabControl>(form, "tabLeft").SelectedTab = (TabPage)control;
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Fills in a file dialog with a path and presses its open or save button.
+        /// </summary>
+        public static void AnswerFile(string path)
+        {
+            Answer(f =>
+            {
+                // The file name box, not the file type box.
+                Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = path;
+                Find<Button>(f, b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// The first control under parent of the type that fits.
+        /// </summary>
+        public static T Find<T>(Control parent, Func<T, bool> fits) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T && fits((T)c)) return (T)c;
+                T found = Find(c, fits);
+                if (found != null) return found;
+            }
+            return null;
         }
     }
 }
