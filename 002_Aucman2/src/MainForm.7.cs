@@ -199,10 +199,13 @@ namespace Aucman2
 				del.SetBounds( 10, 200, 75, 23 );
 				del.Click += delegate
 				{
-					while( lst.SelectedIndices.Count > 0 )
+					for( int i = lst.Items.Count - 1; i >= 0; i-- )
 					{
-						kept.RemoveAt( lst.SelectedIndices[0] );
-						lst.Items.RemoveAt( lst.SelectedIndices[0] );
+						if( lst.GetSelected( i ) )
+						{
+							kept.RemoveAt( i );
+							lst.Items.RemoveAt( i );
+						}
 					}
 				};
 				dlg.Controls.Add( lst );

@@ -174,7 +174,7 @@ namespace Aucman2
 
 				try
 				{
-					fileData = Functions.File.LocalRead( @"Styles\StyleList.dat" );
+					fileData = Functions.File.LocalRead( @"styles\StyleList.dat" );
 					fileData = fileData.Replace( "\r\n", "\n" );
 				}
 				catch( System.Exception )
