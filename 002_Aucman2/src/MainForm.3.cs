@@ -1083,24 +1083,23 @@ namespace Aucman2 {
         }
 
         /// <summary>
-        /// Runs the edit menu command whose shortcut is keys, and says whether there was one.
+        /// The edit menu command whose shortcut is keys, or null.
         /// </summary>
-        private bool RunEditShortcut(Keys keys) {
+        private ToolStripMenuItem EditShortcut(Keys keys) {
             foreach (ToolStripMenuItem item in new ToolStripMenuItem[] { mnuUndo, mnuCut, mnuCopy, mnuPaste }) {
-                if (item.ShortcutKeys == keys) {
-                    item.PerformClick();
-                    return true;
-                }
+                if (item.ShortcutKeys == keys) return item;
             }
-            return false;
+            return null;
         }
 
         private void rtbTitle_PreviewKeyDown(Object sender, PreviewKeyDownEventArgs e) {
             try {
-                // As an input key it goes to the control as a plain key press, past the menus'
-                // own shortcut handling, so the command runs once; the boxes have their own
-                // shortcuts turned off.
-                if (RunEditShortcut(e.KeyData)) e.IsInputKey = true;
+                ToolStripMenuItem item = EditShortcut(e.KeyData);
+                if (item == null) return;
+                // As an input key it goes past the menus' own shortcut handling, so the command
+                // runs once; it runs after the key itself, so no box takes a character from it.
+                e.IsInputKey = true;
+                BeginInvoke(new MethodInvoker(item.PerformClick));
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
             }
@@ -1108,7 +1107,10 @@ namespace Aucman2 {
 
         private void MainForm_KeyDown(Object sender, KeyEventArgs e) {
             try {
-                if (RunEditShortcut(e.KeyData)) e.SuppressKeyPress = true;
+                ToolStripMenuItem item = EditShortcut(e.KeyData);
+                if (item == null) return;
+                e.SuppressKeyPress = true;
+                item.PerformClick();
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
             }

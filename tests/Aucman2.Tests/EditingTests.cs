@@ -53,9 +53,13 @@ namespace Aucman2.Tests
                 rtb.Text = "Second";
                 App.Pump(600);
                 rtb.SelectAll();
-                App.Call(form, "rtbTitle_PreviewKeyDown", rtb, new PreviewKeyDownEventArgs(Keys.Control | Keys.X));
+                var key = new PreviewKeyDownEventArgs(Keys.Control | Keys.X);
+                App.Call(form, "rtbTitle_PreviewKeyDown", rtb, key);
+                Assert.True(key.IsInputKey);
+                App.Pump(100);
                 Assert.Equal("", rtb.Text);
                 App.Call(form, "rtbTitle_PreviewKeyDown", rtb, new PreviewKeyDownEventArgs(Keys.Control | Keys.V));
+                App.Pump(100);
                 Assert.Equal("Second", rtb.Text.TrimEnd());
                 App.Pump(600);
 
