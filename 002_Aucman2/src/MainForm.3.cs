@@ -1187,7 +1187,7 @@ namespace Aucman2 {
                 System.Drawing.Color col = System.Drawing.ColorTranslator.FromHtml(Document.EtcColors[index].Value);
                 OpenColorDlg(ref col);
                 // The box's TextChanged handler carries the colour into Document.
-                EtcColorTextBox[index].Text = System.Drawing.ColorTranslator.ToHtml(col);
+                EtcColorTextBox[index].Text = System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color.FromArgb(col.ToArgb()));
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
             }
