@@ -24,8 +24,17 @@ namespace Aucman2.Tests
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
             LocalData = Path.Combine(data, "Aucman2");
             int port = 18931 + Process.GetCurrentProcess().Id % 1000;
-            var server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "auctools", "server.py") + "\" " + port) { UseShellExecute = false, RedirectStandardError = true });
-            AppDomain.CurrentDomain.ProcessExit += delegate { try { server.Kill(); } catch (Exception) { } };
+            // The server stops by itself once this process has gone; its output is not kept.
+            var server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "auctools", "server.py") + "\" " + port + " " + Process.GetCurrentProcess().Id)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            server.OutputDataReceived += delegate { };
+            server.ErrorDataReceived += delegate { };
+            server.BeginOutputReadLine();
+            server.BeginErrorReadLine();
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
             for (int i = 0; i < 100; i++)
             {
