@@ -944,7 +944,7 @@ namespace Aucman2 {
         /// The index a control stands for is the first number in its name, less one, as in the
         /// TextChanged handlers: rdoSectionTitleAlignL3 gives 2.
         /// </summary>
-        private static int SectionIndex(string name) {
+        private static int NameIndex(string name) {
             Match match = new Regex(@"([0-9]+)").Match(name);
             return Convert.ToInt32(match.Groups[1].Value) - 1;
         }
@@ -1023,7 +1023,7 @@ namespace Aucman2 {
         private void mnuFontSize_Click(Object sender, EventArgs e) {
             try {
                 // mnuFontSize1 to mnuFontSize7 give FontSize.Size1 to Size7, 8 to 32 points.
-                var size = (FontSize)Enum.Parse(typeof(FontSize), "Size" + (SectionIndex(((ToolStripMenuItem)sender).Name) + 1));
+                var size = (FontSize)Enum.Parse(typeof(FontSize), "Size" + (NameIndex(((ToolStripMenuItem)sender).Name) + 1));
                 System.Drawing.Font font = ActiveRichTextBox.SelectionFont ?? ActiveRichTextBox.Font;
                 ActiveRichTextBox.SelectionFont = new System.Drawing.Font(font.FontFamily, (int)size, font.Style);
                 FormatChanged();
@@ -1139,8 +1139,8 @@ namespace Aucman2 {
 
         private void SetSectionAlign(Object sender, bool title, string align) {
             try {
-                if (title) Document.Sections[SectionIndex(((Control)sender).Name)].TitleAlign = align;
-                else Document.Sections[SectionIndex(((Control)sender).Name)].DetailAlign = align;
+                if (title) Document.Sections[NameIndex(((Control)sender).Name)].TitleAlign = align;
+                else Document.Sections[NameIndex(((Control)sender).Name)].DetailAlign = align;
                 ReservePreview();
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
@@ -1183,7 +1183,7 @@ namespace Aucman2 {
 
         private void btnEtcColor_Click(Object sender, EventArgs e) {
             try {
-                int index = SectionIndex(((Control)sender).Name);
+                int index = NameIndex(((Control)sender).Name);
                 System.Drawing.Color col = System.Drawing.ColorTranslator.FromHtml(Document.EtcColors[index].Value);
                 OpenColorDlg(ref col);
                 // The box's TextChanged handler carries the colour into Document.
@@ -1195,7 +1195,7 @@ namespace Aucman2 {
 
         private void txtEtcColor_TextChanged(Object sender, EventArgs e) {
             try {
-                int index = SectionIndex(((Control)sender).Name);
+                int index = NameIndex(((Control)sender).Name);
                 System.Drawing.Color col;
                 try {
                     col = System.Drawing.ColorTranslator.FromHtml(((TextBox)sender).Text);
@@ -1215,7 +1215,7 @@ namespace Aucman2 {
         private void txtEtcColor_LostFocus(Object sender, EventArgs e) {
             try {
                 // On leaving the box, text that was not a colour gives way to the document's value.
-                ((TextBox)sender).Text = Document.EtcColors[SectionIndex(((Control)sender).Name)].Value;
+                ((TextBox)sender).Text = Document.EtcColors[NameIndex(((Control)sender).Name)].Value;
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
             }
