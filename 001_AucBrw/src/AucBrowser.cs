@@ -428,13 +428,19 @@ namespace AucBrw
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// Only the designer container is released here. The base class then disposes the
-			// browser itself.
+			// The designer container and the timer are released and the page's events cancelled
+			// here. The base class then disposes the browser itself.
 			if( disposing )
 			{
 				if(components != null)
 				{
 					components.Dispose();
+				}
+				timTimer.Dispose();
+				if(cookie != -1 && icp != null)
+				{
+					icp.Unadvise(cookie);
+					cookie = -1;
 				}
 			}
 			base.Dispose( disposing );

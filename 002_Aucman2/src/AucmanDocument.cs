@@ -51,9 +51,9 @@ namespace Aucman2
         }
 
         /// <summary>
-        /// Builds a copy of doc. Path is recomputed rather than copied. Sections and EtcColors get
-        /// new objects so they can be edited without changing doc, while Colors holds the same
-        /// strings.
+        /// Builds a copy of doc, Path included, so a later Save goes back to the same file. Sections
+        /// and EtcColors get new objects so they can be edited without changing doc, while Colors
+        /// holds the same strings.
         /// </summary>
         public AucmanDocument(AucmanDocument doc)
         {
@@ -64,6 +64,7 @@ namespace Aucman2
             {
                 System.IO.Directory.CreateDirectory(Path);
             }
+            Path = doc.Path;
             FileName = doc.FileName;
             LinkMode = doc.LinkMode;
             StyleName = doc.StyleName;
@@ -106,11 +107,10 @@ namespace Aucman2
         /// <summary>
         /// Writes one section to its own file: title align, title RTF, detail align and detail RTF,
         /// in that order. Unlike the section block in Save, the back colours are not written, so
-        /// this file layout is only readable by SectionLoad.
+        /// this file layout is only readable by SectionLoad. Path stays the document's own folder.
         /// </summary>
         public void SectionSave(String fileName, int ix)
         {
-            Path = System.IO.Path.GetDirectoryName(fileName);
             String str = "";
             // Lengths are counted in characters of the .NET string, not in encoded bytes. That
             // matches the reader, which measures with Substring on the decoded text, so Japanese
@@ -219,14 +219,14 @@ namespace Aucman2
         /// <summary>
         /// Reads a file written by SectionSave into Sections[ix]; the four fields must be read in
         /// the order SectionSave wrote them. Back colours are left unchanged because the file does
-        /// not hold them. Returns false without touching the document when the file does not exist.
+        /// not hold them, and Path stays the document's own folder. Returns false without touching
+        /// the document when the file does not exist.
         /// </summary>
         public Boolean SectionLoad(String fileName, int ix)
         {
             // The existence check is the only failure that reports false; text that is too short
             // or a prefix that is not a number throws instead.
             if(System.IO.File.Exists(fileName) == false) return false;
-            Path = System.IO.Path.GetDirectoryName(fileName);
             System.IO.StreamReader sr = new System.IO.StreamReader(fileName, 
             System.Text.Encoding.GetEncoding(932));
             String str = sr.ReadToEnd();
@@ -311,12 +311,12 @@ namespace Aucman2
 
             int sCount = System.Convert.ToInt32(str.Substring(0, 4));
             str = str.Substring(4);
-            // Colors entries are assigned by index, not added, so Colors must already hold at
-            // least sCount entries before Load runs.
+            // Colors starts empty, so its entries are added after the old ones are cleared.
+            this.Colors.Clear();
             for(int i = 0; i < sCount; i++) {
             strLen = System.Convert.ToInt32(str.Substring(0, 4));
             str = str.Substring(4);
-            this.Colors[i] = str.Substring(0, strLen);
+            this.Colors.Add(str.Substring(0, strLen));
             str = str.Substring(strLen);
             }
 

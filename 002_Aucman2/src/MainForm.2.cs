@@ -126,11 +126,22 @@ using System.Drawing.Text;
 					tmp = tmp.Replace("\"" , "&quot;");
 					HtmlText.Append(tmp);
 				}
-				// Only an open bold tag is closed here. Italic, underline and strikeout left open
-				// at the end are not closed.
+				// Tags still open at the end are closed here.
 				if (BoldFlg == true)
 				{
 					HtmlText.Append("</B>");
+				}
+				if (ItalicFlg == true)
+				{
+					HtmlText.Append("</I>");
+				}
+				if (UnderlineFlg == true)
+				{
+					HtmlText.Append("</U>");
+				}
+				if (StrikeoutFlg == true)
+				{
+					HtmlText.Append("</S>");
 				}
 				HtmlText.Append("</FONT>");
 
@@ -431,6 +442,7 @@ using System.Drawing.Text;
 				RichTextBox trtb = new RichTextBox();
 				trtb.Rtf = Document.Sections[ix].TitleRtf;
 				svd.FileName = trtb.Text;
+				trtb.Dispose();
 				svd.FileName = svd.FileName.Replace("\n" , "");
 				svd.InitialDirectory = Document.Path;
 				svd.Filter = "出品説明段落ファイル(*.ad2)|*.ad2|すべてのファイル(*.*)|*.*";
@@ -490,6 +502,7 @@ using System.Drawing.Text;
 				OpenFileDialog opd = new OpenFileDialog();
 				RichTextBox trtb = new RichTextBox();
 				trtb.Rtf = Document.Sections[ix].TitleRtf;
+				trtb.Dispose();
 				opd.FileName = "";
 				opd.InitialDirectory = Document.Path;
 				opd.Filter = "出品説明ファイル(*.ad2)|*.ad2|すべてのファイル(*.*)|*.*";
@@ -501,7 +514,6 @@ using System.Drawing.Text;
 				if(opd.ShowDialog() == DialogResult.OK)
 				{
 					Document.SectionLoad(opd.FileName , ix);
-					NewFlg = false;					
 					DocumentToForm();
 				}
 				opd.Dispose();
@@ -891,14 +903,12 @@ using System.Drawing.Text;
 				// Normalise CRLF to LF first so each split element is one whole line with no
 				// trailing '\r' passed to Navigate.
 				HtmlText = HtmlText.Replace("\r\n" , "\n");
-				string[] split = HtmlText.Split('\n');
+				string[] split = HtmlText.Split(new char[] {'\n'} , StringSplitOptions.RemoveEmptyEntries);
 				Random rn = new Random();
-				// Picks a line index from 0 to about Length-1.5, rounded to nearest. With 4 lines,
-				// d is in [0, 2.5), so n is 0, 1 or 2 and never the last element. When the text
-				// ends with a newline, that excluded last element is the empty string after the
-				// final '\n'.
-				double d = (rn.NextDouble() * (Convert.ToDouble(split.Length) - 1.5));
-				int n = Convert.ToInt32(d);
+				// Picks each non-empty line with the same chance: d is in [0, Length) and is
+				// rounded down.
+				double d = (rn.NextDouble() * Convert.ToDouble(split.Length));
+				int n = (int)d;
 				Trace.WriteLine(d.ToString() + ":" + n.ToString());
 				MainForm.PreviewDelegate pd = new MainForm.PreviewDelegate(RunSponsor);
 				// This runs on a worker thread, so the browser control is only touched through

@@ -379,6 +379,7 @@ namespace Aucman2 {
                         }
                     }
                 }
+                rtb.Dispose();
             } catch (Exception ex) {
                 Functions.File.ErrorLog(ex);
             }
@@ -442,7 +443,7 @@ namespace Aucman2 {
                 for (int i = 0; i < count; i++) {
                     int col = System.Drawing.ColorTranslator.ToWin32(System.Drawing.ColorTranslator.FromHtml(Style.Styles[styleindex].Colors[styleColorIndex].Values[i].Value));
                     bool exists = false;
-                    for (int j = 0; j < i; j++) {
+                    for (int j = 0; j < cnt; j++) {
                         if (list[j] == col) {
                             exists = true;
                             break;
@@ -515,8 +516,11 @@ namespace Aucman2 {
             try {
                 if (History.Count > 1) {
                     // The restore uses a copy, so editing after an undo does not change the entry
-                    // that is now last.
+                    // that is now last. The file name and folder stay those of the current file.
+                    AucmanDocument current = Document;
                     Document = new AucmanDocument(History[History.Count - 2]);
+                    Document.FileName = current.FileName;
+                    Document.Path = current.Path;
                     History.RemoveAt(History.Count - 1);
                     DocumentToControl();
                 }
@@ -704,6 +708,7 @@ namespace Aucman2 {
                                         SectionControls[j].rtbTitle.SelectionStart = r1;
                                         SectionControls[j].rtbTitle.SelectionLength = r2;
                                     }
+                                    rtb.Dispose();
                                 } else if (Style.Styles[styleindex].Colors[styleColorIndex].Values[i].Id.IndexOf("明細文字色") >= 0) {
                                     // Same as the title case: the selection is kept, and the
                                     // template colour is applied only if the whole detail text is
@@ -733,6 +738,7 @@ namespace Aucman2 {
                                         SectionControls[j].rtbDetail.SelectionStart = r1;
                                         SectionControls[j].rtbDetail.SelectionLength = r2;
                                     }
+                                    rtb.Dispose();
                                 } else {
                                     //無視する 
                                 }

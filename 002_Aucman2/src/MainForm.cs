@@ -388,7 +388,7 @@ namespace Aucman2
 
 					//プレビューの表示
 					StreamWriter wd = new StreamWriter( System.IO.Path.GetTempPath() + "Aucman2preview.html" ,false,System.Text.Encoding.GetEncoding(932));
-					string tmpstr = "<HTML><HEAD><TITLE>プレビュー</TITLE></HTAD><BODY>" + Document.html + "</BODY></HTML>";
+					string tmpstr = "<HTML><HEAD><TITLE>プレビュー</TITLE></HEAD><BODY>" + Document.html + "</BODY></HTML>";
 					wd.Write( tmpstr );
 					wd.Close();
 					

@@ -69,6 +69,7 @@ namespace Aucman2
                     // One size code per character; for example sizes 8, 12 and 32 give "137".
                     Size = Size + FontSizeToSizeID(rtf.SelectionFont.Size);
                 }
+                rtf.Dispose();
             }
             get
             {

@@ -284,8 +284,16 @@ namespace Aucman2
 				string[] styles = System.IO.Directory.GetFiles( Functions.File.GetLocalFolder() + "styles", "*.sty" );
 				for( int i = 0; i < styles.Length; i++ )
 				{
-					Style st = new Style( styles[i] );
-					Styles.Add( st );
+					// A style that can't be read is logged and skipped, so the others still load.
+					try
+					{
+						Style st = new Style( styles[i] );
+						Styles.Add( st );
+					}
+					catch( System.Exception e )
+					{
+						Functions.File.ErrorLog( e );
+					}
 				}
 			}
 			catch( System.Exception e )

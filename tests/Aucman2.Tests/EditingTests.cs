@@ -117,6 +117,25 @@ namespace Aucman2.Tests
         }
 
         [Fact]
+        public void ColourListHoldsTheColoursInUse()
+        {
+            var form = App.Start();
+            try
+            {
+                var rtb = App.Type(form, "rtbSectionDetail1", "Red and plain");
+                rtb.Select(0, 3);
+                rtb.SelectionColor = Color.Red;
+                App.Call(form, "FormatChanged");
+                App.Get<ComboBox>(form, "cmbStyleColor").SelectedIndex = 1;
+                Assert.Contains(ColorTranslator.ToWin32(Color.Red), App.Get<int[]>(form, "acol"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void OverviewsShowEveryStyleAndEveryColourSet()
         {
             var form = App.Start();

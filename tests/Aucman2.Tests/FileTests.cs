@@ -22,6 +22,8 @@ namespace Aucman2.Tests
             {
                 App.Type(form, "rtbSectionDetail1", "Detail one");
                 App.Get<RadioButton>(form, "rdoSectionDetailAlignC1").PerformClick();
+                // A file that lists colours.
+                App.Doc(form).Colors.Add("#112233");
                 App.Type(form, "rtbTitle", "First title");
                 App.Pump(600);
                 App.AnswerFile(path);
@@ -33,17 +35,28 @@ namespace Aucman2.Tests
                 App.Get<ToolStripButton>(form, "btnFileSave").PerformClick();
                 string saved = File.ReadAllText(path, System.Text.Encoding.GetEncoding(932));
                 Assert.StartsWith("00009スタンダード（横）0010千草色（ちぐさいろ）", saved);
+                Assert.Contains("Second title", saved);
+                // Undone, it still goes to the same file.
+                App.Get<ToolStripButton>(form, "btnUndo").PerformClick();
+                App.Get<ToolStripButton>(form, "btnFileSave").PerformClick();
+                Assert.Contains("First title", File.ReadAllText(path, System.Text.Encoding.GetEncoding(932)));
 
                 App.Get<ToolStripMenuItem>(form, "mnuFileNew").PerformClick();
                 App.AnswerFile(path);
                 App.Get<ToolStripButton>(form, "btnFileOpen").PerformClick();
                 var doc = App.Doc(form);
                 Assert.Equal("aucman2-test.am2", form.Text);
-                Assert.Equal("Second title", doc.TitleText.TrimEnd());
+                Assert.Equal("First title", doc.TitleText.TrimEnd());
                 Assert.Equal("Detail one", doc.Sections[0].DetailText.TrimEnd());
                 Assert.Equal("CENTER", doc.Sections[0].DetailAlign);
                 Assert.Equal("スタンダード（横）", doc.StyleName);
-                Assert.Equal("Second title", App.Get<RichTextBox>(form, "rtbTitle").Text.TrimEnd());
+                Assert.Equal(new[] { "#112233" }, doc.Colors);
+                Assert.Equal("First title", App.Get<RichTextBox>(form, "rtbTitle").Text.TrimEnd());
+
+                // Opened, it is saved back to the file it came from.
+                App.Type(form, "rtbTitle", "Third title");
+                App.Get<ToolStripButton>(form, "btnFileSave").PerformClick();
+                Assert.Contains("Third title", File.ReadAllText(path, System.Text.Encoding.GetEncoding(932)));
             }
             finally
             {
@@ -74,7 +87,9 @@ namespace Aucman2.Tests
         [Fact]
         public void SectionSavedAndReadIntoAnotherSection()
         {
-            string path = TempFile("aucman2-test.ad2");
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "aucman2-sections"));
+            string path = TempFile(Path.Combine("aucman2-sections", "aucman2-test.ad2"));
+            string docPath = TempFile("aucman2-test-sections.am2");
             var form = App.Start();
             try
             {
@@ -94,6 +109,17 @@ namespace Aucman2.Tests
                 Assert.Equal("Section title", doc.Sections[2].TitleText.TrimEnd());
                 Assert.Equal("Section detail", doc.Sections[2].DetailText.TrimEnd());
                 Assert.Equal("Section detail", App.Get<RichTextBox>(form, "rtbSectionDetail3").Text.TrimEnd());
+
+                // The document itself is still new, so Save asks where; later saves of it stay in
+                // its own folder after a section is saved elsewhere.
+                App.AnswerFile(docPath);
+                App.Get<ToolStripButton>(form, "btnFileSave").PerformClick();
+                Assert.True(File.Exists(docPath));
+                App.AnswerFile(TempFile(Path.Combine("aucman2-sections", "aucman2-test3.ad2")));
+                save.PerformClick();
+                App.Type(form, "rtbSectionTitle3", "Changed title");
+                App.Get<ToolStripButton>(form, "btnFileSave").PerformClick();
+                Assert.Contains("Changed title", File.ReadAllText(docPath, System.Text.Encoding.GetEncoding(932)));
 
                 App.Get<TabControl>(form, "tabLeft").SelectedIndex = 0;
                 Assert.False(save.Enabled);

@@ -61,16 +61,12 @@ namespace Aucman2.Functions
 
 		public static string GlobalRead( string fileName )
 		{
-			WebClient webrq = new WebClient();
-			Stream st = webrq.OpenRead( sAddrerss + fileName );
-			StreamReader sr = new StreamReader( st, Encoding.GetEncoding( 932 ) );
-			string data = sr.ReadToEnd();
-			sr.Close();
-			st.Close();
-			sr.Dispose();
-			st.Dispose();
-			webrq.Dispose();
-			return data;
+			using( WebClient webrq = new WebClient() )
+			using( Stream st = webrq.OpenRead( sAddrerss + fileName ) )
+			using( StreamReader sr = new StreamReader( st, Encoding.GetEncoding( 932 ) ) )
+			{
+				return sr.ReadToEnd();
+			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
